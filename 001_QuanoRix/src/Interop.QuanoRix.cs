@@ -172,6 +172,18 @@ namespace QuanoRix {
         [System.Runtime.InteropServices.DispId(22)]
         [System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
         public virtual extern string EnumSerialNumberHistory(short iDevNum);
+
+        // Events
+        public virtual extern event _DGIIEPadEvents_PadDataEventHandler PadData;
+    }
+
+    /// <summary>
+    /// Coclass interface of the pad, so callers create it with new GIIEPad().
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("514F0648-839E-4941-91E3-A3B8137DD019")]
+    [System.Runtime.InteropServices.CoClass(typeof(GIIEPadClass))]
+    public interface GIIEPad : _DGIIEPad, _DGIIEPadEvents_Event {
     }
 
     /// <summary>
@@ -288,6 +300,50 @@ namespace QuanoRix {
     /// Delegates to help sink the connection-point events.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType((short)(16))]
     public delegate void _DGIIEPadEvents_PadDataEventHandler(int abs_x, int abs_y, int abs_z, bool fTouch, bool fTap, short bmButtonState, int dwTimeStamp, int dwSequenceNum);
+
+    /// <summary>
+    /// Events of _DGIIEPadEvents. On a COM object the runtime routes them to
+    /// _DGIIEPadEvents_EventProvider, which the ComEventInterface attribute names.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterface(typeof(_DGIIEPadEvents), typeof(_DGIIEPadEvents_EventProvider))]
+    public interface _DGIIEPadEvents_Event {
+
+        event _DGIIEPadEvents_PadDataEventHandler PadData;
+    }
+
+    /// <summary>
+    /// Advises one _DGIIEPadEvents_SinkHelper on the source's _DGIIEPadEvents connection point for
+    /// each PadData handler, and unadvises it with the sink's cookie when that handler is removed.
+    /// </summary>
+    internal sealed class _DGIIEPadEvents_EventProvider : _DGIIEPadEvents_Event {
+
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+        private System.Collections.Generic.List<_DGIIEPadEvents_SinkHelper> m_aEventSinkHelpers = new System.Collections.Generic.List<_DGIIEPadEvents_SinkHelper>();
+
+        public _DGIIEPadEvents_EventProvider(object pSrc) {
+            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pSrc;
+        }
+
+        public event _DGIIEPadEvents_PadDataEventHandler PadData {
+            add {
+                System.Guid iid = typeof(_DGIIEPadEvents).GUID;
+                this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
+                _DGIIEPadEvents_SinkHelper sink = new _DGIIEPadEvents_SinkHelper();
+                sink.m_PadDataDelegate = value;
+                this.m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
+                this.m_aEventSinkHelpers.Add(sink);
+            }
+            remove {
+                _DGIIEPadEvents_SinkHelper sink = this.m_aEventSinkHelpers.Find(s => s.m_PadDataDelegate == value);
+                if ((sink != null)) {
+                    this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                    this.m_aEventSinkHelpers.Remove(sink);
+                }
+            }
+        }
+    }
 }
