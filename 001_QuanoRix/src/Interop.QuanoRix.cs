@@ -318,20 +318,21 @@ namespace QuanoRix {
     /// </summary>
     internal sealed class _DGIIEPadEvents_EventProvider : _DGIIEPadEvents_Event {
 
-        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
-
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 
         private System.Collections.Generic.List<_DGIIEPadEvents_SinkHelper> m_aEventSinkHelpers = new System.Collections.Generic.List<_DGIIEPadEvents_SinkHelper>();
 
+        /// <summary>
+        /// Finds the source's _DGIIEPadEvents connection point once, through its
+        /// IConnectionPointContainer. The runtime builds the provider when the first handler is added.
+        /// </summary>
         public _DGIIEPadEvents_EventProvider(object pSrc) {
-            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pSrc;
+            System.Guid iid = typeof(_DGIIEPadEvents).GUID;
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pSrc).FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
         }
 
         public event _DGIIEPadEvents_PadDataEventHandler PadData {
             add {
-                System.Guid iid = typeof(_DGIIEPadEvents).GUID;
-                this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
                 _DGIIEPadEvents_SinkHelper sink = new _DGIIEPadEvents_SinkHelper();
                 sink.m_PadDataDelegate = value;
                 this.m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
