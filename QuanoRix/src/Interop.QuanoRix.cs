@@ -21,14 +21,13 @@ namespace QuanoRix {
 
         /// <summary>
         /// Receives one pad sample from the COM source and passes the eight arguments through in
-        /// the same order. The short names stand in for abs_x, abs_y, abs_z, fTouch, fTap,
-        /// bmButtonState, dwTimeStamp and dwSequenceNum as declared on _DGIIEPadEvents.PadData.
+        /// the same order, as declared on _DGIIEPadEvents.PadData.
         /// </summary>
-        public void PadData(int a, int b, int c, bool d, bool e, short f, int g, int h) {
+        public void PadData(int abs_x, int abs_y, int abs_z, bool fTouch, bool fTap, short bmButtonState, int dwTimeStamp, int dwSequenceNum) {
             // The null check keeps a sample that arrives before a handler is attached from
             // throwing back into the COM caller.
             if ((this.m_PadDataDelegate != null)) {
-                this.m_PadDataDelegate(a, b, c, d, e, f, g, h);
+                this.m_PadDataDelegate(abs_x, abs_y, abs_z, fTouch, fTap, bmButtonState, dwTimeStamp, dwSequenceNum);
                 return;
             }
         }
