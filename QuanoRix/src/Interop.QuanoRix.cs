@@ -3,7 +3,7 @@ namespace QuanoRix {
     /// <summary>
     /// Helps to sink the _DGIIEPadEvents connection points.
     /// </summary>
-    [System.Runtime.InteropServices.ClassInterface((System.Runtime.InteropServices.ClassInterfaceType)(0))]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed class _DGIIEPadEvents_SinkHelper : _DGIIEPadEvents {
 
         /// <summary>
@@ -46,8 +46,8 @@ namespace QuanoRix {
     /// GIIEPadClass
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType((short)(34))]
-    [System.Runtime.InteropServices.ClassInterface((short)(0))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("QuanoRix._DGIIEPadEvents\0\0")]
     [System.Runtime.InteropServices.Guid("30778FC6-EABA-43A7-BA39-6875A3B16057")]
     public class GIIEPadClass : _DGIIEPad, GIIEPad, _DGIIEPadEvents_Event {
@@ -190,8 +190,8 @@ namespace QuanoRix {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("514F0648-839E-4941-91E3-A3B8137DD019")]
-    [System.Runtime.InteropServices.TypeLibType((short)(4112))]
-    [System.Runtime.InteropServices.InterfaceType((short)(2))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DGIIEPad {
 
         // Methods
@@ -199,7 +199,7 @@ namespace QuanoRix {
         [System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
         void CloseConnection();
         /// <summary>
-        /// Dispatch interface (InterfaceType 2), so every call goes through IDispatch by DispId.
+        /// Dispatch interface (InterfaceIsIDispatch), so every call goes through IDispatch by DispId.
         /// The DispIds here must match the ones on GIIEPadClass and in the type library, or the
         /// wrong member gets invoked.
         /// </summary>
@@ -282,8 +282,8 @@ namespace QuanoRix {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("9034793D-3418-42C6-B56A-911E21B5D057")]
-    [System.Runtime.InteropServices.InterfaceType((short)(2))]
-    [System.Runtime.InteropServices.TypeLibType((short)(4096))]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _DGIIEPadEvents {
 
         /// <summary>
