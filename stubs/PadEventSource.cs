@@ -36,7 +36,7 @@ namespace QuanoRix.Stubs {
         }
 
         public void FindConnectionPoint(ref System.Guid riid, out System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP) {
-            if ((riid != typeof(_DGIIEPadEvents).GUID)) {
+            if (riid != typeof(_DGIIEPadEvents).GUID) {
                 // CONNECT_E_NOCONNECTION
                 throw new System.Runtime.InteropServices.COMException("No connection point for " + riid, unchecked((int)0x80040200));
             }

@@ -26,9 +26,8 @@ namespace QuanoRix {
         public void PadData(int abs_x, int abs_y, int abs_z, bool fTouch, bool fTap, short bmButtonState, int dwTimeStamp, int dwSequenceNum) {
             // The null check keeps a sample that arrives before a handler is attached from
             // throwing back into the COM caller.
-            if ((this.m_PadDataDelegate != null)) {
+            if (this.m_PadDataDelegate != null) {
                 this.m_PadDataDelegate(abs_x, abs_y, abs_z, fTouch, fTap, bmButtonState, dwTimeStamp, dwSequenceNum);
-                return;
             }
         }
 
@@ -339,7 +338,7 @@ namespace QuanoRix {
             }
             remove {
                 _DGIIEPadEvents_SinkHelper sink = this.m_aEventSinkHelpers.Find(s => s.m_PadDataDelegate == value);
-                if ((sink != null)) {
+                if (sink != null) {
                     this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                     this.m_aEventSinkHelpers.Remove(sink);
                 }
